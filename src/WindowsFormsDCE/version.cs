@@ -1,0 +1,18 @@
+namespace WindowsFormsDCE
+{
+    /// <summary>
+    /// Holds a version text; no parsing or comparison is done here.
+    /// </summary>
+    class version
+    {
+        string v1;
+
+        /// <summary>
+        /// The argument is stored as given, null or empty included.
+        /// </summary>
+        public version(string v1)
+        {
+            this.v1 = v1;
+        }
+    }
+}
