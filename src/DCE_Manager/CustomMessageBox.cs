@@ -33,8 +33,8 @@ public class CustomMessageBox : Form
         // text box then fills only the space that remains.
         this.Controls.Add(textBox);
         this.Controls.Add(button);
-        base.StartPosition = FormStartPosition.CenterParent;
-        base.Size = new Size(400, 300);
+        this.StartPosition = FormStartPosition.CenterParent;
+        this.Size = new Size(400, 300);
     }
 
     public static void ShowMessage(string message)
@@ -57,8 +57,8 @@ public class CustomMessageBox : Form
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        base.ClientSize = new System.Drawing.Size(800, 450);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.ClientSize = new System.Drawing.Size(800, 450);
         this.Text = "Form2";
     }
 }
