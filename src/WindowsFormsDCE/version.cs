@@ -5,14 +5,14 @@ namespace WindowsFormsDCE
     /// </summary>
     class version
     {
-        string v1;
+        string text;
 
         /// <summary>
         /// The argument is stored as given, null or empty included.
         /// </summary>
-        public version(string v1)
+        public version(string text)
         {
-            this.v1 = v1;
+            this.text = text;
         }
     }
 }
